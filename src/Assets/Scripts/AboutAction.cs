@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class AboutAction : MonoBehaviour {
+	public GUITexture homebtn;
+	public Texture homepress;
+	public AudioSource btnfxpres;
 
 	// Update is called once per frame
 	void Update () {

@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class ActionMenu : MonoBehaviour {
+	public GUITexture instrucbtn, startbtn, aboutbtn, evvorolink, evvoroweblogo;
+	public Texture instrucpress, startpress, aboutpress;
+	public AudioSource btnfxpres;
 
 	
 	// Update is called once per frame

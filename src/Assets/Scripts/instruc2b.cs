@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class instruc2b : MonoBehaviour {
+	public GUITexture cont, contlogo;
 
 	// Update is called once per frame
 	void Update () {

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class instruc3 : MonoBehaviour {
+	public GUITexture salir, salirlogo;
 	
 	// Update is called once per frame
 	void Update () {

@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class popupRedes : MonoBehaviour {
+	public GUITexture homebtn, popupbtn, popUP;
+	public Texture homepress, popuppress, popupNormal;
+	public AudioSource btnfxpres;
 
 	// Use this for initialization
 	void Start () {
