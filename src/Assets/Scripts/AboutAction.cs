@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class AboutAction : MonoBehaviour {
+public class AboutAction : MonoBehaviour {
 	public GUITexture homebtn;
 	public Texture homepress;
 	public AudioSource btnfxpres;

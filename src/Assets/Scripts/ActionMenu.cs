@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ActionMenu : MonoBehaviour {
+public class ActionMenu : MonoBehaviour {
 	public GUITexture instrucbtn, startbtn, aboutbtn, evvorolink, evvoroweblogo;
 	public Texture instrucpress, startpress, aboutpress;
 	public AudioSource btnfxpres;

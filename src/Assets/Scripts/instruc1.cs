@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class instruc1 : MonoBehaviour {
+public class instruc1 : MonoBehaviour {
 	public GUITexture cont, contlogo;
 
 	// Update is called once per frame

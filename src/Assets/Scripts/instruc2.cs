@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class instruc2 : MonoBehaviour {
+public class instruc2 : MonoBehaviour {
 	public GUITexture cont, contlogo;
 
 	// Update is called once per frame

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class instruc3 : MonoBehaviour {
+public class instruc3 : MonoBehaviour {
 	public GUITexture salir, salirlogo;
 	
 	// Update is called once per frame

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class popupRedes : MonoBehaviour {
+public class popupRedes : MonoBehaviour {
 	public GUITexture homebtn, popupbtn, popUP;
 	public Texture homepress, popuppress, popupNormal;
 	public AudioSource btnfxpres;
